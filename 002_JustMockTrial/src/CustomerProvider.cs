@@ -14,6 +14,9 @@ namespace JustMockTrial
         }
     }
 
+    public interface IData
+    {
+    }
     public class MyData : IData
     {
     }
