@@ -14,23 +14,22 @@ namespace ClassLibrary1
 		
 		private HtmlInputText GetTextBox(string objectLocator)
 		{
-			// The locator is split on every '=', so "name=q" gives ["name", "q"] and "a=b=c" gives
-			// three parts.
-			string[] parts = objectLocator.Split(new char[]{'='});
+			// The locator is split at its first '=' only, so "name=q" gives ["name", "q"] and "a=b=c"
+			// gives ["a", "b=c"].
+			string[] parts = objectLocator.Split(new char[]{'='}, 2);
 			// Without '=', the whole locator is used as the value; for example, "q" gives value
 			// "q".
 			string value = parts.Length > 1 ? parts[1] : parts[0];
 			System.Console.WriteLine(parts[0]);
-			Find.ByName<HtmlInputText>("q").Text="Hello World";
 			switch(parts[0])
 			{
 				case "id": searchTextBox = this.Find.ById<HtmlInputText>(value);
 				break;
 				case "name": searchTextBox = this.Find.ByName<HtmlInputText>(value);
 				break;
-				case "tagindex": searchTextBox = this.Find.ByXPath<HtmlInputText>(parts[0]);
+				case "tagindex": searchTextBox = this.Find.ByXPath<HtmlInputText>(value);
 				break;
-				case "xpath":
+				case "xpath": searchTextBox = this.Find.ByXPath<HtmlInputText>(value);
 				break;
 				default: searchTextBox = this.Find.ByName<HtmlInputText>(parts[0]);
 				break;
@@ -46,9 +45,9 @@ namespace ClassLibrary1
 			GetTextBox(ObjectLocator).Text = input;
 		}
 
-		public void getValue(string ObjectLocator, string input)
+		public string getValue(string ObjectLocator, string input)
 		{
-			
+			return GetTextBox(ObjectLocator).Text;
 		}
 	}
 }
